@@ -69,8 +69,8 @@ namespace VelbeNia
             Properties.Settings.Default.Save();
 
 
-            string title = m_main.dsBrilazaConfig.getMessageTitle("AS001CNF004");
-            string text = m_main.dsBrilazaConfig.getMessage("AS006I001");
+            string title = m_main.dsAileConfig.getMessageTitle("AS001CNF004");
+            string text = m_main.dsAileConfig.getMessage("AS006I001");
             string[] texts = { text };
             Form_Confirmation frmConfirmation = new Form_Confirmation(title, texts);
 
@@ -216,8 +216,8 @@ namespace VelbeNia
                                         {
                                             if (m_main.isFileLocked(tmpFileName))
                                             {
-                                                title = m_main.dsBrilazaConfig.getMessageTitle("AS001ERR006");
-                                                text = m_main.dsBrilazaConfig.getMessage("AS001E006");
+                                                title = m_main.dsAileConfig.getMessageTitle("AS001ERR006");
+                                                text = m_main.dsAileConfig.getMessage("AS001E006");
                                                 Form_Error frmErr = new Form_Error(title, text);
                                                 frmErr.ShowDialog();
                                                 frmErr.Dispose();
@@ -318,10 +318,10 @@ namespace VelbeNia
             {
                 downloadProgressBar.Value = 100;
 
-                title = m_main.dsBrilazaConfig.getMessageTitle(id);
+                title = m_main.dsAileConfig.getMessageTitle(id);
 				if (!(messageID.Equals("")))
 				{
-					text = m_main.dsBrilazaConfig.getMessage(messageID);
+					text = m_main.dsAileConfig.getMessage(messageID);
                     if (messageID.Equals("AS006E003"))
                     {
                         text = string.Format(text, (int)errStatusCode);

@@ -122,7 +122,7 @@ namespace VelbeNia
 					if (txtBoxAuthorizedPassword.Text.Equals(Properties.Settings.Default.WellatiaAuthorizeMaskPasswd)) {
 						m_main.writeWellatiaConfig(new WellatiaConfig(Properties.Settings.Default.DefaultWellatiaPasswd));
 					} else {
-						m_main.writeWellatiaConfig(new WellatiaConfig(CSharpWinCrypt.winCrypt(txtBoxAuthorizedPassword.Text, Properties.Settings.Default.CryptKey)));
+						m_main.writeWellatiaConfig(new WellatiaConfig(PasswordEditor.EncryptString(txtBoxAuthorizedPassword.Text, Properties.Settings.Default.CryptKey)));
 					}
                     // カメラ時刻補正
                     DictionaryEntry cameraTimeAdj = (DictionaryEntry)cmbxCameraTimeAdjust.SelectedItem;
@@ -176,7 +176,7 @@ namespace VelbeNia
 				}
 			} else {
 				// passwd以外の場合はwinCryptで暗号化をかける
-				newWellatiaConfig = new WellatiaConfig(CSharpWinCrypt.winCrypt(txtBoxAuthorizedPassword.Text, Properties.Settings.Default.CryptKey));
+				newWellatiaConfig = new WellatiaConfig(PasswordEditor.EncryptString(txtBoxAuthorizedPassword.Text, Properties.Settings.Default.CryptKey));
 			}
             DictionaryEntry cameraTimeAdj = (DictionaryEntry)cmbxCameraTimeAdjust.SelectedItem;
             newCameraTimeAdjConfig = new CameraTimeAdjustConfig(cameraTimeAdj.Value.ToString());
@@ -264,7 +264,7 @@ namespace VelbeNia
 						m_main.writePortConfig(new PortConfig(UtilString.TrimHeadZeroString(txtBoxHttp.Text)));
 						// WellatiaConfigファイル書き込み
 						if (!txtBoxAuthorizedPassword.Text.Equals(Properties.Settings.Default.WellatiaAuthorizeMaskPasswd)) {
-							m_main.writeWellatiaConfig(new WellatiaConfig(CSharpWinCrypt.winCrypt(txtBoxAuthorizedPassword.Text, Properties.Settings.Default.CryptKey)));
+							m_main.writeWellatiaConfig(new WellatiaConfig(PasswordEditor.EncryptString(txtBoxAuthorizedPassword.Text, Properties.Settings.Default.CryptKey)));
 						}
                         // カメラ時刻補正
                         DictionaryEntry cameraTimeAdj = (DictionaryEntry)cmbxCameraTimeAdjust.SelectedItem;

@@ -30,7 +30,7 @@ namespace VelbeNia
 
             Form_Confirmation f_Confirmation
                 = new Form_Confirmation(Properties.Resources.WEBSETTING
-                    , m_main.dsBrilazaConfig.getMessage("AS001I004"));
+                    , m_main.dsAileConfig.getMessage("AS001I004"));
             f_Confirmation.btnOKEvent += new Form_Confirmation.OK(confirmOKEvent);
             f_Confirmation.btnCancelEvent += new Form_Confirmation.Cancel(confirmCancelEvent);
             if (f_Confirmation.ShowDialog() == DialogResult.OK)
@@ -68,7 +68,7 @@ namespace VelbeNia
             }
             else
             {
-                string title = m_main.dsBrilazaConfig.getMessageTitle("AS001ERR004");
+                string title = m_main.dsAileConfig.getMessageTitle("AS001ERR004");
 
                 Form_Error f_Error = new Form_Error(title, err);
                 f_Error.ShowDialog();
@@ -113,8 +113,8 @@ namespace VelbeNia
 
             if (isAlterConfigContents(ctrl))
             {
-                string title = m_main.dsBrilazaConfig.getMessageTitle("AS001CNF002");
-                string message = m_main.dsBrilazaConfig.getMessage("AS001I007");
+                string title = m_main.dsAileConfig.getMessageTitle("AS001CNF002");
+                string message = m_main.dsAileConfig.getMessage("AS001I007");
                 Form_Confirmation f_Confirmation = new Form_Confirmation(title, message);
                 f_Confirmation.btnOKEvent += new Form_Confirmation.OK(confirmOKEvent);
                 f_Confirmation.btnCancelEvent += new Form_Confirmation.Cancel(confirmCancelEvent);
@@ -202,9 +202,9 @@ namespace VelbeNia
             bool ret = true;
             string err = string.Empty;
 
-            ret = this.inputValidation.validateUserName(userName, new int[] { 3, 32 }, "._-", ref err);
+            ret = inputValidation.validateUserName(userName, new int[] { 3, 32 }, "._-", ref err);
             if (!ret)
-                message = m_main.dsBrilazaConfig.getMessage(err);
+                message = m_main.dsAileConfig.getMessage(err);
 
             return ret;
         }
@@ -214,9 +214,9 @@ namespace VelbeNia
             bool ret = true;
             string err = string.Empty;
 
-            ret = this.inputValidation.validatePassword(passwd, conf_passwd, new int[] { 5, 14 }, "._-", ref err);
+            ret = inputValidation.validatePassword(passwd, conf_passwd, new int[] { 5, 14 }, "._-", ref err);
             if (!ret)
-                message = m_main.dsBrilazaConfig.getMessage(err);
+                message = m_main.dsAileConfig.getMessage(err);
 
             return ret;
         }
@@ -225,7 +225,7 @@ namespace VelbeNia
         {
             Form_Confirmation f_Confirmation
                 = new Form_Confirmation(Properties.Resources.WEBSETTING
-                    , m_main.dsBrilazaConfig.getMessage("AS001I004"));
+                    , m_main.dsAileConfig.getMessage("AS001I004"));
             f_Confirmation.btnOKEvent += new Form_Confirmation.OK(confirmOKEvent);
             f_Confirmation.btnCancelEvent += new Form_Confirmation.Cancel(confirmCancelEvent);
             if (f_Confirmation.ShowDialog() == DialogResult.OK)
@@ -241,7 +241,7 @@ namespace VelbeNia
                         m_main.saveAsZip();
                         updateControlView();
                         // --------------------------------------------------
-                        string message = m_main.dsBrilazaConfig.getMessage("AS005I001");
+                        string message = m_main.dsAileConfig.getMessage("AS005I001");
                         Form_Complete f_Complete = new Form_Complete(Properties.Resources.WEBSETTING, message);
                         f_Complete.ShowDialog();
                         f_Complete.Dispose();
@@ -249,7 +249,7 @@ namespace VelbeNia
                 }
                 else
                 {
-                    string title = m_main.dsBrilazaConfig.getMessageTitle("AS001ERR004");
+                    string title = m_main.dsAileConfig.getMessageTitle("AS001ERR004");
 
                     Form_Error f_Error = new Form_Error(title, err);
                     f_Error.ShowDialog();
