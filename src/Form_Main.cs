@@ -128,8 +128,9 @@ namespace VelbeNia
                 title = Properties.Resources.NTPSETTING;
             }
 
-            // 表示中の画面に未保存の変更があれば確認する
-            if (!this.listControl[this.currentIndex].alterCancelConfirm(sender))
+            // 表示中の画面に未保存の変更があれば確認する（変更を持たない画面の alterCancelConfirm は false を返す）
+            BaseControl current = this.listControl[this.currentIndex];
+            if (current.isAlterConfigContents(sender) && !current.alterCancelConfirm(sender))
             {
                 return;
             }

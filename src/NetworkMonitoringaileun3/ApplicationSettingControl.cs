@@ -37,12 +37,73 @@ namespace VelbeNia
 
         private void btnIPConfirm_Click(object sender, EventArgs e)
         {
+            string ip;
+            string port;
+            if (rdBtnAppSettings.Checked)
+            {
+                //  入力されたIPアドレスとポート番号を使用
+                string message = String.Empty;
+                if (!this.validateApplicationConnectionSettings(this.ipInputControl, this.txtPort.Text, ref message))
+                {
+                    this.showValidationError(message);
+                    return;
+                }
+                ip = this.ipInputControl.GetAddressValue();
+                port = this.txtPort.Text;
+            }
+            else
+            {
+                //  ネットワーク設定のIPアドレスとHTTPポートを使用
+                NetworkConfig networkConfig = new NetworkConfig();
+                PortConfig portConfig = new PortConfig();
+                m_main.readNetworkConfig(ref networkConfig);
+                m_main.readPortConfig(ref portConfig);
+                ip = networkConfig.ipAddress;
+                port = portConfig.port;
+            }
 
+            var fc = new Form_Confirmation(Properties.Resources.APPLICATIONSETTING, m_main.dsAileConfig.getMessage("AS009I001"));
+            fc.btnOKEvent += new Form_Confirmation.OK(confirmOKConnectionIPUpdateEvent);
+            fc.btnCancelEvent += new Form_Confirmation.Cancel(confirmCancelConnectionIPUpdateEvent);
+            if (fc.ShowDialog() == DialogResult.OK)
+            {
+                //  ダウンロード・アップロード画面の接続先として保存
+                Properties.Settings.Default.wellatiaDownloadIp = ip;
+                Properties.Settings.Default.wellatiaDownloadPort = port;
+                Properties.Settings.Default.wellatiaUploadIp = ip;
+                Properties.Settings.Default.wellatiaUploadPort = port;
+                Properties.Settings.Default.Save();
+            }
+            fc.Dispose();
         }
 
         private void btnUserDataUpdate_Click(object sender, EventArgs e)
         {
+            string message = String.Empty;
+            if (!this.validateApplicationUser(this.txtAppLoginUserName.Text, this.txtAppLoginPasswd.Text, this.txtAppLoginPasswdCnf.Text, ref message))
+            {
+                this.showValidationError(message);
+                return;
+            }
 
+            var fc = new Form_Confirmation(Properties.Resources.APPLICATIONSETTING, m_main.dsAileConfig.getMessage("AS009I002"));
+            fc.btnOKEvent += new Form_Confirmation.OK(confirmOKAppLoginUserUpdateEvent);
+            fc.btnCancelEvent += new Form_Confirmation.Cancel(confirmCancelAppLoginUserUpdateEvent);
+            if (fc.ShowDialog() == DialogResult.OK)
+            {
+                //  ダウンロード・アップロード画面のユーザ名として保存
+                Properties.Settings.Default.wellatiaDownloadWebUser = this.txtAppLoginUserName.Text;
+                Properties.Settings.Default.wellatiaUploadWebUser = this.txtAppLoginUserName.Text;
+                Properties.Settings.Default.Save();
+            }
+            fc.Dispose();
+        }
+
+        private void showValidationError(string messageId)
+        {
+            Form_Error fe = new Form_Error(m_main.dsAileConfig.getMessageTitle("AS001ERR004"), m_main.dsAileConfig.getMessage(messageId));
+            fe.ShowDialog();
+            fe.Dispose();
         }
         #endregion
 
@@ -247,6 +308,9 @@ namespace VelbeNia
                         }
                         File.Move(fn, destDir);                        
                     }
+                    //  読み込んだ設定の機種を各画面に反映する
+                    m_main.TargetModel = Path.GetFileName(target);
+                    m_main.setSettingFilePath(importFile);
 
                     Directory.Delete(workingDirectory, true);
                     this.txtConfigImportFile.Text = "";

@@ -10,8 +10,41 @@ namespace VelbeNia {
 
         }
 
-        private void btnConfirm_Click(object sender, EventArgs e) {
+        public override void MoveInThisView() {
+            // NTP設定ファイルがある場合は表示する
+            if(File.Exists(getNtpConfigFilePath())) {
+                UpdateView();
+            }
+        }
 
+        private void btnConfirm_Click(object sender, EventArgs e) {
+            string message = string.Empty;
+            if(!validateNtpSettings(txtBoxNTP.Text, ref message)) {
+                Form_Error fe = new Form_Error(m_main.dsAileConfig.getMessageTitle("AS001ERR004"), message);
+                fe.ShowDialog();
+                fe.Dispose();
+                return;
+            }
+
+            // 設定保存確認
+            Form_Confirmation confirm = new Form_Confirmation(Properties.Resources.NTPSETTING, m_main.dsAileConfig.getMessage("AS001I004"));
+            confirm.btnOKEvent += confirmOKNtpSettingsEvent;
+            confirm.btnCancelEvent += confirmCancelNtpSettingsEvent;
+            if(confirm.ShowDialog() == DialogResult.OK && m_main.saveAs() == DialogResult.OK) {
+                // NTPConfigファイル書き込み（UpdateView が読む「server アドレス」の行）
+                File.WriteAllText(getNtpConfigFilePath(), "server " + txtBoxNTP.Text.Trim() + "\n", new UTF8Encoding(false));
+                // 設定ファイルを圧縮する
+                m_main.saveAsZip();
+
+                Form_Complete fc = new Form_Complete(Properties.Resources.NTPSETTING, m_main.dsAileConfig.getMessage("AS008I001"));
+                fc.ShowDialog();
+                fc.Dispose();
+            }
+            confirm.Dispose();
+        }
+
+        private string getNtpConfigFilePath() {
+            return Properties.Settings.Default.AppDataDirectory + Properties.Settings.Default.WellatiaConfigDirectory + @"\" + VelbeNia.Properties.Resources.NTPCONFIG + ".conf";
         }
 
         private bool validateNtpSettings(string ntpServerSetting, ref string message) {
