@@ -196,11 +196,6 @@ namespace VelbeNia.Tests
             };
         }
 
-        public int Unanswered
-        {
-            get { return answers.Count; }
-        }
-
         private void tick(object sender, EventArgs e)
         {
             foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
