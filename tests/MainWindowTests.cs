@@ -12,7 +12,7 @@ namespace VelbeNia.Tests
         public void LoadedZipShowsOnNetworkScreenAndASavedChangeReadsBack()
         {
             OpenMain();
-            Main.importSettingFile(MakeZip("wellatia16", null));
+            Main.importSettingFile(MakeZip("wellatia16", new Dictionary<string, string> { { "AileConfig.conf", "passwd kept\n" } }));
             ClickMain("btnNetworkSetting");
             IPInputControl ip = Get<IPInputControl>(Shown, "IPInputControl");
             Assert.AreEqual("192.168.0.10", ip.GetAddressValue());
@@ -25,6 +25,8 @@ namespace VelbeNia.Tests
             }
 
             StringAssert.Contains("ipaddress 192.168.0.11", ReadZipEntry(saved, "wellatia16/config/NetworkConfig.conf"));
+            // 管理パスワードを変えていなければ読み込んだ値のまま
+            StringAssert.Contains("passwd kept", ReadZipEntry(saved, "wellatia16/config/AileConfig.conf"));
             Assert.AreEqual(saved, Get<Label>(Main, "lblSettingFilePath").Text);
             Main.importSettingFile(MakeZip("wellatia16", null));
             Main.importSettingFile(saved);
@@ -107,6 +109,13 @@ namespace VelbeNia.Tests
             Main.importSettingFile(MakeZip("wellatia16", null));
             ClickMain("btnCameraSetting");
             DataGridView grid = Get<DataGridView>(Shown, "dataGridViewCamera");
+
+            // 保存先を選ばずに取り消すと、カメラは一覧に残る
+            using (new Dialogs(Dialogs.Ok))
+            {
+                Invoke(Shown, "dataGridViewCamera_CellContentClick", grid, new DataGridViewCellEventArgs(grid.Columns["Delete"].Index, 0));
+            }
+            Assert.IsFalse(((CameraSettingControl)Shown).isAlterConfigContents(grid));
 
             string saved = NewPath("deleted.zip");
             using (new Dialogs(Dialogs.Ok, Dialogs.File(saved)))

@@ -341,6 +341,12 @@ namespace VelbeNia
                     dlg.ShowDialog();
                     dlg.Dispose();
                 }
+                else
+                {
+                    // 保存しなかった場合は設定ファイルの一覧に戻す
+                    UpdateCameraListFromConfig();
+                    UpdateGridViewCameraDataFromList();
+                }
             }
         }
 

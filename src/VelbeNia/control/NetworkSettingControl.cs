@@ -106,7 +106,7 @@ namespace VelbeNia
 			string message = string.Empty;
 
 			// 値の妥当性チェック
-			if (validateNetworkMainSettings(IPInputControl, SubNetmaskInputControl, GateWayInputControl, txtBoxHttp.Text, txtBoxAuthorizedPassword.Text, ref message)) {
+			if (validateNetworkMainSettings(IPInputControl, SubNetmaskInputControl, GateWayInputControl, UtilString.TrimHeadZeroString(txtBoxHttp.Text), txtBoxAuthorizedPassword.Text, ref message)) {
 				blnRet = true;
 
 				// 名称を付けてコンフィグを保存する
@@ -117,10 +117,10 @@ namespace VelbeNia
 					// ServerNameConfigファイル書き込み
 					m_main.writeServerNameConfig(new ServerNameConfig(IPInputControl.GetAddressValue()));
 					// PortConfigファイル書き込み
-					m_main.writePortConfig(new PortConfig(txtBoxHttp.Text));
+					m_main.writePortConfig(new PortConfig(UtilString.TrimHeadZeroString(txtBoxHttp.Text)));
 					// WellatiaConfigファイル書き込み
 					if (txtBoxAuthorizedPassword.Text.Equals(Properties.Settings.Default.WellatiaAuthorizeMaskPasswd)) {
-						m_main.writeWellatiaConfig(new WellatiaConfig(Properties.Settings.Default.DefaultWellatiaPasswd));
+						m_main.writeWellatiaConfig(new WellatiaConfig(wellatiaConfig.passwd.Equals("") ? Properties.Settings.Default.DefaultWellatiaPasswd : wellatiaConfig.passwd));
 					} else {
 						m_main.writeWellatiaConfig(new WellatiaConfig(PasswordEditor.EncryptString(txtBoxAuthorizedPassword.Text, Properties.Settings.Default.CryptKey)));
 					}
