@@ -25,6 +25,36 @@ namespace VelbeNia.Tests
         }
 
         [Test]
+        public void ManagementPasswordIsFiveDigitsAndOnlyThat()
+        {
+            string messageId = "";
+            Assert.IsTrue(inputValidation.validateManagementPassword("01234", ref messageId));
+            Assert.IsFalse(inputValidation.validateManagementPassword("a12345", ref messageId));
+            Assert.AreEqual("AS002E011", messageId);
+        }
+
+        [Test]
+        public void NetworkSaveRefusesAForbiddenPortWrittenWithLeadingZeros()
+        {
+            openLoaded("btnNetworkSetting");
+            Get<TextBox>(Shown, "txtBoxHttp").Text = "022";
+            using (Dialogs dialogs = new Dialogs(Dialogs.Ok))
+            {
+                ClickMain("btnSaveConfigure");
+                StringAssert.EndsWith(Message("AS002E012"), dialogs.Shown[1]);
+            }
+        }
+
+        [Test]
+        public void TextEncryptedWithDesDecryptsBack()
+        {
+            System.Type editor = typeof(Form_Main).Assembly.GetType("VelbeNia.PasswordEditor");
+            string encrypted = (string)editor.GetMethod("EncryptText").Invoke(null, new object[] { "12345", "VelbeNia" });
+            byte[] decrypted = (byte[])editor.GetMethod("DecryptText").Invoke(null, new object[] { System.Convert.FromBase64String(encrypted), System.Text.Encoding.UTF8.GetBytes("VelbeNia") });
+            Assert.AreEqual("12345", System.Text.Encoding.UTF8.GetString(decrypted));
+        }
+
+        [Test]
         public void ViewSettingsShowTheLoadedViewAndSaveAChange()
         {
             openLoaded("btnViewSetting");
@@ -154,6 +184,7 @@ namespace VelbeNia.Tests
             Get<TextBox>(Shown, "txtAppLoginUserName").Text = "operator";
             Get<TextBox>(Shown, "txtAppLoginPasswd").Text = "pass123";
             Get<TextBox>(Shown, "txtAppLoginPasswdCnf").Text = "pass123";
+            Assert.AreEqual('*', Get<TextBox>(Shown, "txtAppLoginPasswdCnf").PasswordChar);
             using (new Dialogs(Dialogs.Ok))
             {
                 Get<Button>(Shown, "btnUserDataUpdate").PerformClick();

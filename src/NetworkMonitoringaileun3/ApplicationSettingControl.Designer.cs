@@ -224,6 +224,7 @@ namespace VelbeNia
             this.txtAppLoginPasswdCnf.Font = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.txtAppLoginPasswdCnf.Location = new System.Drawing.Point(250, 75);
             this.txtAppLoginPasswdCnf.Name = "txtAppLoginPasswdCnf";
+            this.txtAppLoginPasswdCnf.PasswordChar = '*';
             this.txtAppLoginPasswdCnf.Size = new System.Drawing.Size(204, 25);
             this.txtAppLoginPasswdCnf.TabIndex = 10;
             // 

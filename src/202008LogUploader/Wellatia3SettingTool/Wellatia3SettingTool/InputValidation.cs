@@ -447,7 +447,7 @@ namespace VelbeNia
             }
             //パスワードのデータチェック
             if (retBool == true) {
-                Regex regex = new Regex(@"\d{5}");
+                Regex regex = new Regex(@"^\d{5}$");
                 if (regex.IsMatch(passwd) != true) {
                     //IP8258対策：パスワードの入力値に記号、文字、日本語がある場合のメッセージIDを「AS002E011」に設定
                     messageId = "AS002E011";

@@ -21,7 +21,7 @@ namespace VelbeNia
             byte[] encbytes = encrypto.TransformFinalBlock(b, 0, b.Length);
             //リソースを解放
             encrypto.Dispose();
-            return Encoding.Unicode.GetString(encbytes);
+            return Convert.ToBase64String(encbytes);
         }
 
         public static byte[] DecryptText(byte[] bcrypt, byte[] Key)
