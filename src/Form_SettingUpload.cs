@@ -147,20 +147,20 @@ namespace VelbeNia
                 string postUrl;
                 string tikCount;
                 string responseMessage;
-                byte[] byteData1_1;
-                byte[] byteData1_2;
+                byte[] headerData;
+                byte[] footerData;
                 Encoding encoding = Encoding.UTF8;
-                WebRequest webRequest1_1;
-                WebResponse webResponse1_1 = null;
+                WebRequest webRequest;
+                WebResponse webResponse = null;
                 NetworkCredential networkCredential;
                 string boundary;
-                Stream stream1_1 = null;
-                Stream stream1_2 = null;
-                StreamReader streamReader1_2 = null;
-                FileStream fileStream1_1 = null;
-                int httpStatus1_1;
-                string responseMessage1;
-                string responseMessage2;
+                Stream requestStream = null;
+                Stream responseStream = null;
+                StreamReader streamReader = null;
+                FileStream fileStream = null;
+                int httpStatus;
+                string uploadMessage;
+                string rebootMessage;
 
                 // 取得
                 postFilePath = txtUploadSettingFile.Text;
@@ -169,12 +169,12 @@ namespace VelbeNia
                 tikCount = Environment.TickCount.ToString();
 
                 // 共通部分作成
-                webRequest1_1 = WebRequest.Create(postUrl);
-                webRequest1_1.PreAuthenticate = true;
+                webRequest = WebRequest.Create(postUrl);
+                webRequest.PreAuthenticate = true;
                 networkCredential = new NetworkCredential(txtWebUserName.Text, txtWebAccessPasswd.Text);
-                webRequest1_1.Credentials = networkCredential;
-                webRequest1_1.Method = "POST";
-                webRequest1_1.ContentType = "multipart/form-data; boundary=" + tikCount;
+                webRequest.Credentials = networkCredential;
+                webRequest.Method = "POST";
+                webRequest.ContentType = "multipart/form-data; boundary=" + tikCount;
                 boundary = "--" + tikCount + "\r\n" +
                            "Content-Disposition: form-data; name=\"comment\"\r\n" +
                            "\r\n" +
@@ -185,14 +185,14 @@ namespace VelbeNia
                            "Content-Transfer-Encoding: binary\r\n" +
                            "\r\n";
 
-                byteData1_1 = encoding.GetBytes(boundary);
+                headerData = encoding.GetBytes(boundary);
                 boundary = "\r\n--" + tikCount + "--\r\n";
-                byteData1_2 = encoding.GetBytes(boundary);
+                footerData = encoding.GetBytes(boundary);
 
                 // タイムアウト値の設定
-                webRequest1_1.Timeout = 10000;
+                webRequest.Timeout = 10000;
                 // プログレスバーStep数の設定 最終番号除く[(100[%] / 4 [phase]) / ((Timeout / 1000(ms))  + 1) ]
-                uploadProgressBar.Step = (100 / 4) / ((webRequest1_1.Timeout / 1000) + 1);
+                uploadProgressBar.Step = (100 / 4) / ((webRequest.Timeout / 1000) + 1);
                 // アップロード時間のため "お待ちください"を表示する
                 pnlUploadWait.Visible = true;
                 Cursor.Current = Cursors.WaitCursor;
@@ -201,53 +201,53 @@ namespace VelbeNia
                 try
                 {
                     // ファイルを開く(フルパスで指定)
-                    fileStream1_1 = new FileStream(postFilePath, FileMode.Open, FileAccess.Read);
+                    fileStream = new FileStream(postFilePath, FileMode.Open, FileAccess.Read);
 
                     try
                     {
-                        webRequest1_1.ContentLength = byteData1_1.Length + byteData1_2.Length + fileStream1_1.Length;
+                        webRequest.ContentLength = headerData.Length + footerData.Length + fileStream.Length;
                         // 0〜25[%]のプログレスバー設定
-                        getWebAccessRequestStream(webRequest1_1, 0, 25, ref stream1_1, ref statusCode, ref messageId);
-                        stream1_1.Write(byteData1_1, 0, byteData1_1.Length);
+                        getWebAccessRequestStream(webRequest, 0, 25, ref requestStream, ref statusCode, ref messageId);
+                        requestStream.Write(headerData, 0, headerData.Length);
 
                         // アップロードデータの読み取り長を設定(4096バイト)
-                        byte[] postData1_1 = new byte[4096];
-                        int size1_1 = 0;
+                        byte[] postData = new byte[4096];
+                        int size = 0;
                         // ファイルのポストデータを読み込む
                         while (true)
                         {
                             // ファイルを4096バイトずつ読み込む
-                            size1_1 = fileStream1_1.Read(postData1_1, 0, postData1_1.Length);
+                            size = fileStream.Read(postData, 0, postData.Length);
                             // Streamに書き込むファイルデータがもうなければ終了
-                            if (size1_1 == 0)
+                            if (size == 0)
                                 break;
                             // Streamに書き込む
-                            stream1_1.Write(postData1_1, 0, size1_1);
+                            requestStream.Write(postData, 0, size);
                         }
                         // ファイルデータの後につける文字を足す
-                        stream1_1.Write(byteData1_2, 0, byteData1_2.Length);
+                        requestStream.Write(footerData, 0, footerData.Length);
                         // Streamを閉じる
-                        stream1_1.Close();
+                        requestStream.Close();
                         // ファイルを閉じる
-                        fileStream1_1.Close();
+                        fileStream.Close();
 
                         try
                         {
                             // 応答を受け取る（25〜50[%]のプログレスバー設定）
-                            getWebAccessResponse(webRequest1_1, 25, 50, ref webResponse1_1, ref statusCode, ref messageId);
+                            getWebAccessResponse(webRequest, 25, 50, ref webResponse, ref statusCode, ref messageId);
                             
                             // 応答を受け取れたので、文字として返答を受け取る
-                            stream1_2 = webResponse1_1.GetResponseStream();
-                            streamReader1_2 = new StreamReader(stream1_2, encoding);
-                            responseMessage = streamReader1_2.ReadToEnd();
+                            responseStream = webResponse.GetResponseStream();
+                            streamReader = new StreamReader(responseStream, encoding);
+                            responseMessage = streamReader.ReadToEnd();
 
                             // 返事をダイナミックに変換
                             dynamic parseResponseMessage = DynamicJson.Parse(responseMessage);
-                            httpStatus1_1 = (int)parseResponseMessage.status;
-                            responseMessage1 = parseResponseMessage.message;
+                            httpStatus = (int)parseResponseMessage.status;
+                            uploadMessage = parseResponseMessage.message;
 
                             // アップロードが成功した場合
-                            if (httpStatus1_1 == 0)
+                            if (httpStatus == 0)
                             {
                                 // 再起動リクエスト準備
                                 postUrl = String.Format(Settings.Default.WellatiaOperateUrl, wellatiaIpInputControl.GetAddressValue(), txtWellatiaHttpPort.Text);
@@ -256,43 +256,43 @@ namespace VelbeNia
                                 parseSendRebootMessage.reqType = "WELLATIA_CONF_UP_REBOOT";
                                 parseSendRebootMessage.targetView = -999;
                                 // ダイナミックを文字に変換し、bute配列に変換
-                                responseMessage2 = parseSendRebootMessage.ToString();
-                                byte[] byteData1_3 = encoding.GetBytes(responseMessage2);
+                                rebootMessage = parseSendRebootMessage.ToString();
+                                byte[] rebootData = encoding.GetBytes(rebootMessage);
                                 
                                 // 再起動パケット送信
-                                webRequest1_1 = WebRequest.Create(postUrl);
-                                webRequest1_1.PreAuthenticate = true;
-                                webRequest1_1.Credentials = networkCredential;
-                                webRequest1_1.Method = "POST";
-                                webRequest1_1.ContentType = "mapplication/x-www-form-urlencoded;";
-                                webRequest1_1.ContentLength = byteData1_3.Length;
+                                webRequest = WebRequest.Create(postUrl);
+                                webRequest.PreAuthenticate = true;
+                                webRequest.Credentials = networkCredential;
+                                webRequest.Method = "POST";
+                                webRequest.ContentType = "mapplication/x-www-form-urlencoded;";
+                                webRequest.ContentLength = rebootData.Length;
 
                                 try
                                 {
                                     // 再起動要求があることを知らせる
                                     // （50〜75[%]のプログレスバー設定）
-                                    getWebAccessRequestStream(webRequest1_1, 50, 75, ref stream1_1, ref statusCode, ref messageId);
+                                    getWebAccessRequestStream(webRequest, 50, 75, ref requestStream, ref statusCode, ref messageId);
 
-                                    stream1_1.Write(byteData1_3, 0, byteData1_3.Length);
+                                    requestStream.Write(rebootData, 0, rebootData.Length);
 
                                     try
                                     {
                                         // 再起動の通知を送る。
                                         // 75〜100[%]のプログレスバー設定
-                                        getWebAccessResponse(webRequest1_1, 75, 100, ref webResponse1_1, ref statusCode, ref messageId);
+                                        getWebAccessResponse(webRequest, 75, 100, ref webResponse, ref statusCode, ref messageId);
 
                                         // 文字として返答を受け取る
-                                        stream1_2 = webResponse1_1.GetResponseStream();
-                                        streamReader1_2 = new StreamReader(stream1_2, encoding);
-                                        responseMessage = streamReader1_2.ReadToEnd();
+                                        responseStream = webResponse.GetResponseStream();
+                                        streamReader = new StreamReader(responseStream, encoding);
+                                        responseMessage = streamReader.ReadToEnd();
 
                                         // 返事をダイナミックに変換
                                         parseResponseMessage = DynamicJson.Parse(responseMessage);
-                                        httpStatus1_1 = (int)parseResponseMessage.status;
-                                        responseMessage2 = parseResponseMessage.message;
+                                        httpStatus = (int)parseResponseMessage.status;
+                                        rebootMessage = parseResponseMessage.message;
 
                                         // 再起動が成功した場合
-                                        if (httpStatus1_1 == 0)
+                                        if (httpStatus == 0)
                                         {
                                             // 状態を非表示
                                             pnlUploadWait.Visible = false;
@@ -312,7 +312,7 @@ namespace VelbeNia
                                         {
                                             retCode = false;
                                             dMsgTtl = "AS001ERR007";
-                                            msgText = responseMessage2.ToUpper().Replace("<BR>", Environment.NewLine);
+                                            msgText = rebootMessage.ToUpper().Replace("<BR>", Environment.NewLine);
                                         }
 
                                     }
@@ -324,9 +324,9 @@ namespace VelbeNia
                                     finally
                                     {
                                         // Streamを閉じる
-                                        if (streamReader1_2 != null) streamReader1_2.Close();
-                                        if (stream1_1 != null) stream1_1.Close();
-                                        if (stream1_2 != null) stream1_2.Close();
+                                        if (streamReader != null) streamReader.Close();
+                                        if (requestStream != null) requestStream.Close();
+                                        if (responseStream != null) responseStream.Close();
                                     }
                                     
                                 }
@@ -343,7 +343,7 @@ namespace VelbeNia
                             {
                                 retCode = false;
                                 dMsgTtl = "AS001ERR007";
-                                msgText = responseMessage1.ToUpper().Replace("<BR>", Environment.NewLine);
+                                msgText = uploadMessage.ToUpper().Replace("<BR>", Environment.NewLine);
                             }
                         }
                         catch
@@ -361,9 +361,9 @@ namespace VelbeNia
                     finally
                     {
                         // ファイルを閉じる
-                        if (fileStream1_1 != null) fileStream1_1.Close();
-                        if (stream1_2 != null) stream1_1.Close();
-                        if (stream1_2 != null) stream1_2.Close();
+                        if (fileStream != null) fileStream.Close();
+                        if (responseStream != null) requestStream.Close();
+                        if (responseStream != null) responseStream.Close();
                     }
 
                 }
