@@ -107,7 +107,7 @@ namespace VelbeNia
         }
         #endregion
 
-        #region COLLBACK METHOD
+        #region CALLBACK METHOD
         private void confirmOKConnectionIPUpdateEvent()
         {
             System.Console.WriteLine("OK");
@@ -337,7 +337,7 @@ namespace VelbeNia
             fc.Dispose();
         }
 
-         #region collbackMethod
+         #region callbackMethod
         private void confirmConfigImportOKEvent()
         {
             System.Console.WriteLine("OK");

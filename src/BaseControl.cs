@@ -75,7 +75,7 @@ namespace VelbeNia
         }
 
 
-        #region ACCESOR
+        #region ACCESSOR
         protected virtual int getMaxCameraNumber()
         {
             if (this.targetModelKind.Equals(VelbeNia.Properties.Settings.Default.WellatiaModel_12))

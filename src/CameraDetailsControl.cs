@@ -51,7 +51,7 @@ namespace VelbeNia
             lblCameraNoValue.Text = id.ToString();
         }
 
-        public bool UpadateCameraSettingView(ref List<CameraInfo> list, int index)
+        public bool UpdateCameraSettingView(ref List<CameraInfo> list, int index)
         {
             listCameraInfo = list;
             cameraIndex = index;
@@ -110,9 +110,9 @@ namespace VelbeNia
             cmbModel.SelectedIndex = Math.Max(cmbModel.Items.IndexOf(cameraInfo.ModelName), 0);
 
             txtCameraName.Text = cameraInfo.Name;
-            ipInputControl.SetIPAdressFromString(cameraInfo.Host);
-            subnetMaskInputControl.SetIPAdressFromString(cameraInfo.Subnet);
-            gatewayInputControl.SetIPAdressFromString(cameraInfo.Gateway);
+            ipInputControl.SetIPAddressFromString(cameraInfo.Host);
+            subnetMaskInputControl.SetIPAddressFromString(cameraInfo.Subnet);
+            gatewayInputControl.SetIPAddressFromString(cameraInfo.Gateway);
             txtPort.Text = cameraInfo.Port;
             txtAdminName.Text = cameraInfo.AdminName;
             txtAdminPass.Text = cameraInfo.AdminPass;
@@ -193,7 +193,7 @@ namespace VelbeNia
             cameraInfo.ID = (cameraIndex + 1).ToString();
             if (cameraInfo.Mac.Equals(""))
             {
-                cameraInfo.Mac = macAddressGenerator.GenarateMacAdress();
+                cameraInfo.Mac = macAddressGenerator.GenerateMacAddress();
             }
             listCameraInfo[cameraIndex] = cameraInfo;
 

@@ -216,7 +216,7 @@ namespace VelbeNia
                                 new CameraInfo("", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "",
                                     "", "", "", "", "", "", "", "", "", "", ""));
                         }
-                        if (cameraDetailsControl.UpadateCameraSettingView(ref listCameraInfo, e.RowIndex))
+                        if (cameraDetailsControl.UpdateCameraSettingView(ref listCameraInfo, e.RowIndex))
                         {
                             m_main.changeProgressText("カメラ設定＞詳細設定＞カメラ番号" + (e.RowIndex + 1));
 

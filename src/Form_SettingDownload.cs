@@ -83,7 +83,7 @@ namespace VelbeNia
             }
             this.btnSettingDownload.Enabled = false;
 
-			if (!inputValidae(ref messageID))
+			if (!inputValidate(ref messageID))
 			{
 				setWellatiaSetting = false;
 				id = "AS001ERR004";
@@ -353,13 +353,13 @@ namespace VelbeNia
 
 		private void updateWellatiaConnectionInfo()
 		{
-			wellatiaIpInputControl.SetIPAdressFromString(Properties.Settings.Default.wellatiaDownloadIp);
+			wellatiaIpInputControl.SetIPAddressFromString(Properties.Settings.Default.wellatiaDownloadIp);
 			txtWellatiaHttpPort.Text = Properties.Settings.Default.wellatiaDownloadPort;
 			txtWebUserName.Text = Properties.Settings.Default.wellatiaDownloadWebUser;
 			wellatiaSettingSaveFileDialog.InitialDirectory = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), @"Downloads");
 		}
 
-        private bool inputValidae(ref string messageId)
+        private bool inputValidate(ref string messageId)
         {
 			try
 			{

@@ -81,10 +81,10 @@ namespace VelbeNia
                 return;
             }
             // ドラッグしてきた全ファイルの取得
-            string[] dragedFiles = (string[])e.Data.GetData(DataFormats.FileDrop);
-            if (dragedFiles.Length > 0)
+            string[] draggedFiles = (string[])e.Data.GetData(DataFormats.FileDrop);
+            if (draggedFiles.Length > 0)
             {
-                txtUploadSettingFile.Text = dragedFiles[0];
+                txtUploadSettingFile.Text = draggedFiles[0];
                 txtUploadSettingFile.SelectionStart = txtUploadSettingFile.Text.Length;
             }
         }
@@ -133,7 +133,7 @@ namespace VelbeNia
             btnSettingUpload.Enabled = false;
 
             // 入力チェック
-            if (!inputValidae(ref messageId))
+            if (!inputValidate(ref messageId))
             {
                 retCode = false;
                 dMsgTtl = "AS001ERR004";
@@ -145,7 +145,7 @@ namespace VelbeNia
                 string postFilePath;
                 string postFileName;
                 string postUrl;
-                string tikCount;
+                string tickCount;
                 string responseMessage;
                 byte[] headerData;
                 byte[] footerData;
@@ -166,7 +166,7 @@ namespace VelbeNia
                 postFilePath = txtUploadSettingFile.Text;
                 postFileName = Path.GetFileName(postFilePath);
                 postUrl = String.Format(Settings.Default.WellatiaUploadUrl, wellatiaIpInputControl.GetAddressValue(), txtWellatiaHttpPort.Text);
-                tikCount = Environment.TickCount.ToString();
+                tickCount = Environment.TickCount.ToString();
 
                 // 共通部分作成
                 webRequest = WebRequest.Create(postUrl);
@@ -174,11 +174,11 @@ namespace VelbeNia
                 networkCredential = new NetworkCredential(txtWebUserName.Text, txtWebAccessPasswd.Text);
                 webRequest.Credentials = networkCredential;
                 webRequest.Method = "POST";
-                webRequest.ContentType = "multipart/form-data; boundary=" + tikCount;
-                boundary = "--" + tikCount + "\r\n" +
+                webRequest.ContentType = "multipart/form-data; boundary=" + tickCount;
+                boundary = "--" + tickCount + "\r\n" +
                            "Content-Disposition: form-data; name=\"comment\"\r\n" +
                            "\r\n" +
-                           "--" + tikCount + "\r\n" +
+                           "--" + tickCount + "\r\n" +
                            "Content-Disposition: form-data; name=\"file\"; " +
                            "filename=\"" + postFileName + "\"\r\n" +
                            "Content-Type: application/octet-stream\r\n" +
@@ -186,7 +186,7 @@ namespace VelbeNia
                            "\r\n";
 
                 headerData = encoding.GetBytes(boundary);
-                boundary = "\r\n--" + tikCount + "--\r\n";
+                boundary = "\r\n--" + tickCount + "--\r\n";
                 footerData = encoding.GetBytes(boundary);
 
                 // タイムアウト値の設定
@@ -426,7 +426,7 @@ namespace VelbeNia
         // Aileun接続設定を更新
         private void updateWellatiaConnectionInfo()
         {
-            wellatiaIpInputControl.SetIPAdressFromString(Settings.Default.wellatiaUploadIp);
+            wellatiaIpInputControl.SetIPAddressFromString(Settings.Default.wellatiaUploadIp);
             txtWellatiaHttpPort.Text = Settings.Default.wellatiaUploadPort;
             txtWebUserName.Text = Settings.Default.wellatiaUploadWebUser;
         }
@@ -445,7 +445,7 @@ namespace VelbeNia
         }
 
         // 入力Validate
-        private bool inputValidae(ref string messageId)
+        private bool inputValidate(ref string messageId)
         {
             // Aileunに接続するVPNIPアドレスの入力確認
             try
@@ -595,15 +595,15 @@ namespace VelbeNia
         private void getWebAccessRequestStream(WebRequest request, int prgInitVal, int prgMaxVal, ref Stream reqStream, ref HttpStatusCode statusCode, ref string messageId)
         {
             // アップロードの"お待ちください"表示中
-            BackgroundWorker webReqSteamWorker = new BackgroundWorker();
-            webReqSteamWorker.DoWork += new DoWorkEventHandler(webReqSteamWorker_DoWork);
+            BackgroundWorker webReqStreamWorker = new BackgroundWorker();
+            webReqStreamWorker.DoWork += new DoWorkEventHandler(webReqStreamWorker_DoWork);
 
             // プログレスバーの初期値
             uploadProgressBar.Value = prgInitVal;
             asyncReqStream = null;
             asyncAccessException = null;
             asyncOtherException = null;
-            webReqSteamWorker.RunWorkerAsync(request);
+            webReqStreamWorker.RunWorkerAsync(request);
             int addCnt = 1;
             while ((asyncReqStream == null) && (asyncAccessException == null) && (asyncOtherException == null))
             {
@@ -722,7 +722,7 @@ namespace VelbeNia
         }
 
         // リクエストストリーム取得（バックグラウンド処理）
-        private void webReqSteamWorker_DoWork(object sender, DoWorkEventArgs e)
+        private void webReqStreamWorker_DoWork(object sender, DoWorkEventArgs e)
         {
             HttpWebRequest webRequest = (HttpWebRequest)e.Argument;
 

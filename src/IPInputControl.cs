@@ -28,7 +28,7 @@ namespace VelbeNia {
             }
             return ip_add;
         }
-        public void SetIPAdressFromString(string ip) {
+        public void SetIPAddressFromString(string ip) {
             string[] ip_split = ip.Split('.');
             if (ip_split.Length != 4) {
                 for (int i = 0; i < IPText.Length; i++) {
@@ -336,7 +336,7 @@ namespace VelbeNia {
         public static void KeyPress_NumericAlphaLimitedSymbol(object sender, KeyPressEventArgs e, string permitSymbol, string escapeSymbols) {
             //特殊文字・記号に該当する文字に、下記のエスケープ文字を挿入する。
             //  対象文字：. * [ ] ( ) ^ $ | ? + \n
-            string symbols = SymbolRegexEscap(permitSymbol, escapeSymbols);
+            string symbols = SymbolRegexEscape(permitSymbol, escapeSymbols);
             string pattern = @"[0-9a-zA-Z" + symbols + "]";
             System.Text.RegularExpressions.Regex regex = new System.Text.RegularExpressions.Regex(pattern);
             if (regex.IsMatch(e.KeyChar.ToString()) != true && e.KeyChar != 8) {
@@ -349,17 +349,17 @@ namespace VelbeNia {
             sender.Text = System.Text.RegularExpressions.Regex.Replace(sender.Text, pattern, "");
         }
         public static void TextChange_NumericLimitedSymbol(TextBox sender, EventArgs e, string permitSymbol, string escapeSymbols) {
-            string symbols = SymbolRegexEscap(permitSymbol, escapeSymbols);
+            string symbols = SymbolRegexEscape(permitSymbol, escapeSymbols);
             string pattern = @"[^0-9" + symbols + "]";
             sender.Text = System.Text.RegularExpressions.Regex.Replace(sender.Text, pattern, "");
         }
 
         public static void TextChange_NumericAlphaLimitedSymbol(TextBox sender, EventArgs e, string permitSymbol, string escapeSymbols) {
-            string symbols = SymbolRegexEscap(permitSymbol, escapeSymbols);
+            string symbols = SymbolRegexEscape(permitSymbol, escapeSymbols);
             string pattern = @"[^0-9a-zA-Z" + symbols + "]";
             sender.Text = System.Text.RegularExpressions.Regex.Replace(sender.Text, pattern, "");
         }
-        public static string SymbolRegexEscap(string symbol, string escapeSymbols) {
+        public static string SymbolRegexEscape(string symbol, string escapeSymbols) {
             //特殊文字・記号に該当する文字に、下記のエスケープ文字を挿入する。
             //  対象文字：. * [ ] ( ) ^ $ | ? + \n
             string escapeResult = symbol;

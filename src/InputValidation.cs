@@ -472,7 +472,7 @@ namespace VelbeNia
                 //特殊文字・記号に該当する文字に、下記のエスケープ文字を挿入する。
                 //  対象文字：. * [ ] ( ) ^ $ | ? + \n
                 //entry対応:ログインをサフィックス「@domain」で受け付ける仕様に変更する場合は@を入力許可するように正規表現を変更する
-                string symbols = LimitedInputText.SymbolRegexEscap(symbol, Properties.Settings.Default.RegexEscapeWords);
+                string symbols = LimitedInputText.SymbolRegexEscape(symbol, Properties.Settings.Default.RegexEscapeWords);
                 string pattern = @"^[0-9a-zA-Z" + symbols + "]+$";
                 Regex regex = new Regex(pattern);
                 if (regex.IsMatch(userName) != true)
@@ -511,7 +511,7 @@ namespace VelbeNia
                 //特殊文字・記号に該当する文字に、下記のエスケープ文字を挿入する。
                 //  対象文字：. * [ ] ( ) ^ $ | ? + \n
                 //entry対応:ログインをサフィックス「@domain」で受け付ける仕様に変更する場合は@を入力許可するように正規表現を変更する
-                string symbols = LimitedInputText.SymbolRegexEscap(symbol, Properties.Settings.Default.RegexEscapeWords);
+                string symbols = LimitedInputText.SymbolRegexEscape(symbol, Properties.Settings.Default.RegexEscapeWords);
                 string pattern = @"^[0-9a-zA-Z" + symbols + "]+$";
                 Regex regex = new Regex(pattern);
                 if (regex.IsMatch(userName) != true) {
@@ -542,7 +542,7 @@ namespace VelbeNia
                 //特殊文字・記号に該当する文字に、下記のエスケープ文字を挿入する。
                 //  対象文字：. * [ ] ( ) ^ $ | ? + \n
                 //entry対応:ログインをサフィックス「@domain」で受け付ける仕様に変更する場合は@を入力許可するように正規表現を変更する
-                string symbols = LimitedInputText.SymbolRegexEscap(symbol, Properties.Settings.Default.RegexEscapeWords);
+                string symbols = LimitedInputText.SymbolRegexEscape(symbol, Properties.Settings.Default.RegexEscapeWords);
                 string pattern = @"^[0-9a-zA-Z" + symbols + "]+$";
                 Regex regex = new Regex(pattern);
                 if (regex.IsMatch(passwd) != true) {

@@ -25,7 +25,7 @@ namespace VelbeNia {
             this.panel3 = new System.Windows.Forms.Panel();
             this.txtBoxNTP = new System.Windows.Forms.TextBox();
             this.lblTimeZone = new System.Windows.Forms.Label();
-            this.cmbTimZonList = new System.Windows.Forms.ComboBox();
+            this.cmbTimeZoneList = new System.Windows.Forms.ComboBox();
             this.lblNtpServer = new System.Windows.Forms.Label();
             this.lblNtpSettings = new System.Windows.Forms.Label();
             this.panel1.SuspendLayout();
@@ -69,7 +69,7 @@ namespace VelbeNia {
             // 
             this.panel3.Controls.Add(this.txtBoxNTP);
             this.panel3.Controls.Add(this.lblTimeZone);
-            this.panel3.Controls.Add(this.cmbTimZonList);
+            this.panel3.Controls.Add(this.cmbTimeZoneList);
             this.panel3.Controls.Add(this.lblNtpServer);
             this.panel3.Location = new System.Drawing.Point(45, 38);
             this.panel3.Name = "panel3";
@@ -97,16 +97,16 @@ namespace VelbeNia {
             this.lblTimeZone.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblTimeZone.Visible = false;
             // 
-            // cmbTimZonList
+            // cmbTimeZoneList
             // 
-            this.cmbTimZonList.Font = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.cmbTimZonList.FormattingEnabled = true;
-            this.cmbTimZonList.Location = new System.Drawing.Point(121, 25);
-            this.cmbTimZonList.Name = "cmbTimZonList";
-            this.cmbTimZonList.Size = new System.Drawing.Size(308, 26);
-            this.cmbTimZonList.TabIndex = 99;
-            this.cmbTimZonList.Text = "(UTC+09:00) 大阪、札幌、東京";
-            this.cmbTimZonList.Visible = false;
+            this.cmbTimeZoneList.Font = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.cmbTimeZoneList.FormattingEnabled = true;
+            this.cmbTimeZoneList.Location = new System.Drawing.Point(121, 25);
+            this.cmbTimeZoneList.Name = "cmbTimeZoneList";
+            this.cmbTimeZoneList.Size = new System.Drawing.Size(308, 26);
+            this.cmbTimeZoneList.TabIndex = 99;
+            this.cmbTimeZoneList.Text = "(UTC+09:00) 大阪、札幌、東京";
+            this.cmbTimeZoneList.Visible = false;
             // 
             // lblNtpServer
             // 
@@ -152,7 +152,7 @@ namespace VelbeNia {
         private System.Windows.Forms.Label lblNtpServer;
         private System.Windows.Forms.Label lblTimeZone;
         private System.Windows.Forms.Label lblNtpSettings;
-        private System.Windows.Forms.ComboBox cmbTimZonList;
+        private System.Windows.Forms.ComboBox cmbTimeZoneList;
         private System.Windows.Forms.Panel panel3;
         private System.Windows.Forms.PictureBox pictureBox1;
         private System.Windows.Forms.TextBox txtBoxNTP;

@@ -397,21 +397,21 @@ namespace VelbeNia
 			if (m_main != null) {
 				// IP
 				if (networkConfig.ipAddress != null && !networkConfig.ipAddress.Equals("")) {
-					IPInputControl.SetIPAdressFromString(networkConfig.ipAddress);
+					IPInputControl.SetIPAddressFromString(networkConfig.ipAddress);
 				} else {
-					IPInputControl.SetIPAdressFromString("");
+					IPInputControl.SetIPAddressFromString("");
 				}
 				// サブネットマスク
 				if (networkConfig.subnetMask != null && !networkConfig.subnetMask.Equals("")) {
-					SubNetmaskInputControl.SetIPAdressFromString(networkConfig.subnetMask);
+					SubNetmaskInputControl.SetIPAddressFromString(networkConfig.subnetMask);
 				} else {
-					SubNetmaskInputControl.SetIPAdressFromString("");
+					SubNetmaskInputControl.SetIPAddressFromString("");
 				}
 				// ゲートウェイ
 				if (networkConfig.gateway != null && !networkConfig.gateway.Equals("")) {
-					GateWayInputControl.SetIPAdressFromString(networkConfig.gateway);
+					GateWayInputControl.SetIPAddressFromString(networkConfig.gateway);
 				} else {
-					GateWayInputControl.SetIPAdressFromString("");
+					GateWayInputControl.SetIPAddressFromString("");
 				}
 				// ポート番号
 				if (portConfig.port != null && !portConfig.port.Equals("")) {

@@ -48,9 +48,9 @@ namespace VelbeNia
             this.lblCameraName16 = new System.Windows.Forms.Label();
             this.cmbViewerPosition16 = new System.Windows.Forms.ComboBox();
             this.lblhCameraName1 = new System.Windows.Forms.Label();
-            this.lblhViewPostion1 = new System.Windows.Forms.Label();
+            this.lblhViewPosition1 = new System.Windows.Forms.Label();
             this.lblhCameraName2 = new System.Windows.Forms.Label();
-            this.lblhViewPostion2 = new System.Windows.Forms.Label();
+            this.lblhViewPosition2 = new System.Windows.Forms.Label();
             this.lblCameraMac9 = new System.Windows.Forms.Label();
             this.lblCameraMac10 = new System.Windows.Forms.Label();
             this.lblCameraMac11 = new System.Windows.Forms.Label();
@@ -481,17 +481,17 @@ namespace VelbeNia
             this.lblhCameraName1.Text = "カメラ名";
             this.lblhCameraName1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // lblhViewPostion1
+            // lblhViewPosition1
             // 
-            this.lblhViewPostion1.BackColor = System.Drawing.SystemColors.Info;
-            this.lblhViewPostion1.Font = new System.Drawing.Font("メイリオ", 9.75F, System.Drawing.FontStyle.Bold);
-            this.lblhViewPostion1.Location = new System.Drawing.Point(251, 5);
-            this.lblhViewPostion1.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblhViewPostion1.Name = "lblhViewPostion1";
-            this.lblhViewPostion1.Size = new System.Drawing.Size(72, 25);
-            this.lblhViewPostion1.TabIndex = 99;
-            this.lblhViewPostion1.Text = "表示位置";
-            this.lblhViewPostion1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lblhViewPosition1.BackColor = System.Drawing.SystemColors.Info;
+            this.lblhViewPosition1.Font = new System.Drawing.Font("メイリオ", 9.75F, System.Drawing.FontStyle.Bold);
+            this.lblhViewPosition1.Location = new System.Drawing.Point(251, 5);
+            this.lblhViewPosition1.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblhViewPosition1.Name = "lblhViewPosition1";
+            this.lblhViewPosition1.Size = new System.Drawing.Size(72, 25);
+            this.lblhViewPosition1.TabIndex = 99;
+            this.lblhViewPosition1.Text = "表示位置";
+            this.lblhViewPosition1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // lblhCameraName2
             // 
@@ -505,17 +505,17 @@ namespace VelbeNia
             this.lblhCameraName2.Text = "カメラ名";
             this.lblhCameraName2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // lblhViewPostion2
+            // lblhViewPosition2
             // 
-            this.lblhViewPostion2.BackColor = System.Drawing.SystemColors.Info;
-            this.lblhViewPostion2.Font = new System.Drawing.Font("メイリオ", 9.75F, System.Drawing.FontStyle.Bold);
-            this.lblhViewPostion2.Location = new System.Drawing.Point(581, 5);
-            this.lblhViewPostion2.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblhViewPostion2.Name = "lblhViewPostion2";
-            this.lblhViewPostion2.Size = new System.Drawing.Size(72, 25);
-            this.lblhViewPostion2.TabIndex = 99;
-            this.lblhViewPostion2.Text = "表示位置";
-            this.lblhViewPostion2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lblhViewPosition2.BackColor = System.Drawing.SystemColors.Info;
+            this.lblhViewPosition2.Font = new System.Drawing.Font("メイリオ", 9.75F, System.Drawing.FontStyle.Bold);
+            this.lblhViewPosition2.Location = new System.Drawing.Point(581, 5);
+            this.lblhViewPosition2.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblhViewPosition2.Name = "lblhViewPosition2";
+            this.lblhViewPosition2.Size = new System.Drawing.Size(72, 25);
+            this.lblhViewPosition2.TabIndex = 99;
+            this.lblhViewPosition2.Text = "表示位置";
+            this.lblhViewPosition2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // lblCameraMac9
             // 
@@ -889,9 +889,9 @@ namespace VelbeNia
             this.Controls.Add(this.lblCameraMac1);
             this.Controls.Add(this.lblCameraMac10);
             this.Controls.Add(this.lblCameraMac9);
-            this.Controls.Add(this.lblhViewPostion2);
+            this.Controls.Add(this.lblhViewPosition2);
             this.Controls.Add(this.lblhCameraName2);
-            this.Controls.Add(this.lblhViewPostion1);
+            this.Controls.Add(this.lblhViewPosition1);
             this.Controls.Add(this.lblhCameraName1);
             this.Controls.Add(this.cmbViewerPosition16);
             this.Controls.Add(this.cmbViewerPosition8);
@@ -982,9 +982,9 @@ namespace VelbeNia
         private System.Windows.Forms.Label lblCameraName16;
         private System.Windows.Forms.ComboBox cmbViewerPosition16;
         private System.Windows.Forms.Label lblhCameraName1;
-        private System.Windows.Forms.Label lblhViewPostion1;
+        private System.Windows.Forms.Label lblhViewPosition1;
         private System.Windows.Forms.Label lblhCameraName2;
-        private System.Windows.Forms.Label lblhViewPostion2;
+        private System.Windows.Forms.Label lblhViewPosition2;
         private System.Windows.Forms.Label lblCameraMac9;
         private System.Windows.Forms.Label lblCameraMac10;
         private System.Windows.Forms.Label lblCameraMac11;

@@ -7,11 +7,11 @@ namespace VelbeNia
 {
     public partial class ViewerSettingControl : UserControl
     {
-        private bool doValueChecke;
+        private bool doValueCheck;
         public bool DoValueCheck
         {
-            get { return doValueChecke; }
-            set { doValueChecke = value; }
+            get { return doValueCheck; }
+            set { doValueCheck = value; }
         }
 
         private string modelKind = Properties.Settings.Default.WellatiaModel_16;
@@ -170,7 +170,7 @@ namespace VelbeNia
                 {
                     if (!lblCameraName.Text.Equals(""))
                     {
-                        mac = macAddressGenerator.GenarateMacAdress();
+                        mac = macAddressGenerator.GenerateMacAddress();
                     }
                 }
                 else
@@ -191,7 +191,7 @@ namespace VelbeNia
             bool hasSame = false;
 
             //少し消費するので、あんまりコストのかからないところでチェックするようにする
-            if (doValueChecke)
+            if (doValueCheck)
             {
                 int maxCamera = getMaxCameraNumber(modelKind);
 

@@ -71,7 +71,7 @@ namespace VelbeNia
             this.dsAileSettings.Tables["SequenceMode"].ReadXml(viewerSequenceModeConfig);
 
             //モデル毎によるデータを分割データのインポートを行う
-            importViewerSplittSetting(modelKind);
+            importViewerSplitSetting(modelKind);
 
             //モデル毎によるデータを表示のデフォルトデータのインポートを行う
             importViewerDefaultSetting(modelKind);
@@ -81,7 +81,7 @@ namespace VelbeNia
         /// モデル毎によるデータを分割データのインポートを行う
         /// </summary>
         /// <param name="modelKind">モデルの種類</param>
-        public void importViewerSplittSetting(string modelKind)
+        public void importViewerSplitSetting(string modelKind)
         {
             string settingFilePath = string.Empty;
             if (modelKind.Equals(Properties.Settings.Default.WellatiaModel_16))
@@ -318,9 +318,9 @@ namespace VelbeNia
         /// サポートメーカー情報を返却する
         /// </summary>
         /// <returns></returns>
-        public dsSettings.SupportMakerRow getSupportMaker(string vMmakerName)
+        public dsSettings.SupportMakerRow getSupportMaker(string vMakerName)
         {
-            return (dsSettings.SupportMakerRow)this.dsAileSettings.Tables["SupportMaker"].Select("VMakerName='" + vMmakerName + "'", "VIndex")[0];
+            return (dsSettings.SupportMakerRow)this.dsAileSettings.Tables["SupportMaker"].Select("VMakerName='" + vMakerName + "'", "VIndex")[0];
         }
 
 

@@ -30,28 +30,28 @@ namespace VelbeNia
                 addMacAddress(macAddress);
         }
 
-        public static string GenarateMacAdress()
+        public static string GenerateMacAddress()
         {
             string macAddress = "";
             Random rand = new Random();
-            int[] temperaryMacAdress = new int[6];
+            int[] temporaryMacAddress = new int[6];
 
-            temperaryMacAdress[0] = 2;
+            temporaryMacAddress[0] = 2;
 
             do
             {
 
-                for (int i = 1; i < temperaryMacAdress.Length; i++)
+                for (int i = 1; i < temporaryMacAddress.Length; i++)
                 {
-                    temperaryMacAdress[i] = rand.Next(0, 255);
+                    temporaryMacAddress[i] = rand.Next(0, 255);
                 }
                 macAddress = string.Format("{0, 00:X2}:{1, 00:X2}:{2, 00:X2}:{3, 00:X2}:{4, 00:X2}:{5, 00:X2}",
-                                       temperaryMacAdress[0],
-                                       temperaryMacAdress[1],
-                                       temperaryMacAdress[2],
-                                       temperaryMacAdress[3],
-                                       temperaryMacAdress[4],
-                                       temperaryMacAdress[5]);
+                                       temporaryMacAddress[0],
+                                       temporaryMacAddress[1],
+                                       temporaryMacAddress[2],
+                                       temporaryMacAddress[3],
+                                       temporaryMacAddress[4],
+                                       temporaryMacAddress[5]);
             } while (generatedMacList.Count != 0 && generatedMacList.Contains(macAddress));
             generatedMacList.Add(macAddress);
 

@@ -23,9 +23,9 @@ namespace VelbeNia.Tests
             Get<TextBox>(detail, "txtCameraName").Text = "倉庫";
             Get<ComboBox>(detail, "cmbMaker").SelectedItem = "AXIS";
             Get<ComboBox>(detail, "cmbModel").SelectedItem = "M3045-V";
-            Get<IPInputControl>(detail, "ipInputControl").SetIPAdressFromString(ip);
-            Get<IPInputControl>(detail, "subnetMaskInputControl").SetIPAdressFromString("255.255.255.0");
-            Get<IPInputControl>(detail, "gatewayInputControl").SetIPAdressFromString("192.168.0.1");
+            Get<IPInputControl>(detail, "ipInputControl").SetIPAddressFromString(ip);
+            Get<IPInputControl>(detail, "subnetMaskInputControl").SetIPAddressFromString("255.255.255.0");
+            Get<IPInputControl>(detail, "gatewayInputControl").SetIPAddressFromString("192.168.0.1");
             Get<TextBox>(detail, "txtPort").Text = "80";
             Get<TextBox>(detail, "txtAdminName").Text = "root";
             Get<TextBox>(detail, "txtAdminPass").Text = "pass1";

@@ -25,7 +25,7 @@ namespace VelbeNia.Tests
         {
             Form_SettingDownload download = new Form_SettingDownload(Main);
             download.Show();
-            Get<IPInputControl>(download, "wellatiaIpInputControl").SetIPAdressFromString("127.0.0.1");
+            Get<IPInputControl>(download, "wellatiaIpInputControl").SetIPAddressFromString("127.0.0.1");
             Get<TextBox>(download, "txtWellatiaHttpPort").Text = device.Port.ToString();
             Get<TextBox>(download, "txtWebUserName").Text = user;
             Get<TextBox>(download, "txtWebAccessPasswd").Text = password;
@@ -36,7 +36,7 @@ namespace VelbeNia.Tests
         {
             Form_SettingUpload upload = new Form_SettingUpload(Main);
             upload.Show();
-            Get<IPInputControl>(upload, "wellatiaIpInputControl").SetIPAdressFromString("127.0.0.1");
+            Get<IPInputControl>(upload, "wellatiaIpInputControl").SetIPAddressFromString("127.0.0.1");
             Get<TextBox>(upload, "txtWellatiaHttpPort").Text = device.Port.ToString();
             Get<TextBox>(upload, "txtWebUserName").Text = DeviceStandIn.User;
             Get<TextBox>(upload, "txtWebAccessPasswd").Text = password;
@@ -82,7 +82,7 @@ namespace VelbeNia.Tests
             OpenMain();
             Main.importSettingFile(MakeZip("wellatia16", null));
             ClickMain("btnNetworkSetting");
-            Get<IPInputControl>(Shown, "IPInputControl").SetIPAdressFromString("192.168.0.55");
+            Get<IPInputControl>(Shown, "IPInputControl").SetIPAddressFromString("192.168.0.55");
             string saved = NewPath("changed.zip");
             using (new Dialogs(Dialogs.Ok, Dialogs.File(saved)))
             {

@@ -17,7 +17,7 @@ namespace VelbeNia.Tests
             IPInputControl ip = Get<IPInputControl>(Shown, "IPInputControl");
             Assert.AreEqual("192.168.0.10", ip.GetAddressValue());
 
-            ip.SetIPAdressFromString("192.168.0.11");
+            ip.SetIPAddressFromString("192.168.0.11");
             string saved = NewPath("saved.zip");
             using (new Dialogs(Dialogs.Ok, Dialogs.File(saved)))
             {

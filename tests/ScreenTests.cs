@@ -144,7 +144,7 @@ namespace VelbeNia.Tests
         {
             openLoaded("btnApplicationSetting");
             Get<RadioButton>(Shown, "rdBtnAppSettings").Checked = true;
-            Get<IPInputControl>(Shown, "ipInputControl").SetIPAdressFromString("127.0.0.1");
+            Get<IPInputControl>(Shown, "ipInputControl").SetIPAddressFromString("127.0.0.1");
             Get<TextBox>(Shown, "txtPort").Text = "22";
             using (Dialogs dialogs = new Dialogs())
             {
