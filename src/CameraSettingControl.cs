@@ -434,7 +434,7 @@ namespace VelbeNia
         private void initializeCameraConfigData()
         {
             listCameraInfo = new List<CameraInfo>();
-            for (int i = 0; i < 16; i++)
+            for (int i = 0; i < Properties.Settings.Default.CameraMaxNumber_Model16; i++)
             {
                 listCameraInfo.Add(new CameraInfo("", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", ""));
             }

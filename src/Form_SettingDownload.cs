@@ -58,7 +58,7 @@ namespace VelbeNia
 			bool setWellatiaSetting = true;
 			string id = "";
 			string messageID = "";
-            bool applayStop = false;
+            bool downloadCompleted = false;
 
             HttpStatusCode errStatusCode = HttpStatusCode.OK;
 
@@ -158,16 +158,16 @@ namespace VelbeNia
                                             this.txtWellatiaHttpPort.Text,
                                             resDataJson.RedirectUrl);
 
-                        string otherAppwtempPath = Path.Combine(Properties.Settings.Default.AppDataDirectory, Properties.Settings.Default.tempDirectory);
-                        string appwtempPath = Path.Combine(otherAppwtempPath, Properties.Settings.Default.downloadTemporaryDirectory);
+                        string tmpDirPath = Path.Combine(Properties.Settings.Default.AppDataDirectory, Properties.Settings.Default.tempDirectory);
+                        string downloadPath = Path.Combine(tmpDirPath, Properties.Settings.Default.downloadTemporaryDirectory);
 
                         // 保存場所とファイル名取得
                         downloadFileName = "wellatia_3.zip";
 
-                        downloadFilePath = Path.Combine(appwtempPath, downloadFileName);
+                        downloadFilePath = Path.Combine(downloadPath, downloadFileName);
 
 
-                        if (Directory.Exists(otherAppwtempPath))
+                        if (Directory.Exists(tmpDirPath))
                         {
                             if (File.Exists(downloadFilePath))
                             {
@@ -176,7 +176,7 @@ namespace VelbeNia
                         }
                         else
                         {
-                            Directory.CreateDirectory(appwtempPath);
+                            Directory.CreateDirectory(downloadPath);
                         }
 
                         try
@@ -253,7 +253,7 @@ namespace VelbeNia
                                     // ダウンロードしたファイルを取り込み
                                     this.m_main.importSettingFile(tmpFileName);
                                     // 終了
-                                    applayStop = true;
+                                    downloadCompleted = true;
                                 }
                             }
                             catch
@@ -285,9 +285,9 @@ namespace VelbeNia
                             this.pnlDownloadWait.Visible = false;
                             try
                             {
-                                if (Directory.Exists(otherAppwtempPath))
+                                if (Directory.Exists(tmpDirPath))
                                 {
-                                    Directory.Delete(otherAppwtempPath, true);   // テンポラリフォルダ削除
+                                    Directory.Delete(tmpDirPath, true);   // テンポラリフォルダ削除
                                 }
                             }
                             catch
@@ -337,7 +337,7 @@ namespace VelbeNia
             this.pnlDownloadWait.Visible = false;
             this.btnSettingDownload.Enabled = true;
 
-			if (applayStop) 
+			if (downloadCompleted) 
 			{
 				Close();
 			}
@@ -345,7 +345,7 @@ namespace VelbeNia
 
 		private void Form_SettingDownload_KeyPress(object sender, KeyPressEventArgs e)
 		{
-			if(e.KeyChar == 0x1b)
+			if(e.KeyChar == (char)Keys.Escape)
 			{
 				Close();
 			}
@@ -363,7 +363,7 @@ namespace VelbeNia
         {
 			try
 			{
-                IPAddress newIP = System.Net.IPAddress.Parse(this.wellatiaIpInputControl.GetAddressValue());
+                IPAddress.Parse(this.wellatiaIpInputControl.GetAddressValue());
 			}
 			catch
 			{

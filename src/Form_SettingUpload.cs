@@ -450,7 +450,7 @@ namespace VelbeNia
             // Aileunに接続するVPNIPアドレスの入力確認
             try
             {
-                IPAddress devipaddr = IPAddress.Parse(wellatiaIpInputControl.GetAddressValue());
+                IPAddress.Parse(wellatiaIpInputControl.GetAddressValue());
             }
             catch
             {
