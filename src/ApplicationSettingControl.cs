@@ -176,21 +176,18 @@ namespace VelbeNia
         private bool validateUserName(string userName,ref string message)
         {
             bool b = true;
-            string m = userName;
             int[] lengthRange = new int[]{3, 32};
             string allowableChar = "._-";
-            b = inputValidation.validateUserName(m, lengthRange, allowableChar, ref message);
+            b = inputValidation.validateUserName(userName, lengthRange, allowableChar, ref message);
             return b;
         }
 
         private bool validatePasswd(string passwd,string conf_passwd,ref string message)
         {
             bool b = true;
-            string m = passwd;
-            string c = conf_passwd;
             int[] lengthRange = new int[] { 5, 14 };
             string allowableChar = "@{[]}*+.$%~_|";
-            b = inputValidation.validatePassword(m, c, lengthRange, allowableChar, ref message);         
+            b = inputValidation.validatePassword(passwd, conf_passwd, lengthRange, allowableChar, ref message);         
             return b;
         }
         #endregion

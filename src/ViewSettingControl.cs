@@ -131,7 +131,7 @@ namespace VelbeNia
 		public override bool isAlterConfigContents(object ctrl)
 		{
 			bool bRes = false;
-			var flag = true;
+			var sameCameraInfo = true;
 
 			if (base.alterCancelConfirm(ctrl))
 			{
@@ -143,11 +143,11 @@ namespace VelbeNia
 			{
 				if (!newViewerConfig.viewerCameraInfo[i].Equals(viewerConfig.viewerCameraInfo[i]))
 				{
-					flag = false;
+					sameCameraInfo = false;
 					break;
 				}
 			}
-			if (!flag || //相同则为true
+			if (!sameCameraInfo || //相同则为true
 			    !newViewerConfig.seqTime.Equals(viewerConfig.seqTime) ||
 			    !newViewerConfig.showInfo.Equals(viewerConfig.showInfo) ||
 			    !newViewerConfig.viewerMode.Equals(viewerConfig.viewerMode) ||
@@ -180,8 +180,7 @@ namespace VelbeNia
 			{
 				string title = m_main.dsAileConfig.getMessageTitle("AS001CNF002");
 				string cnmessage = m_main.dsAileConfig.getMessage("AS001I007");
-				string titles = title;
-				var form = new Form_Confirmation(titles, new[] {cnmessage});
+				var form = new Form_Confirmation(title, new[] {cnmessage});
 				form.btnOKEvent += confirmOKEvent;
 				form.btnCancelEvent += confirmCancelEvent;
 				if (form.ShowDialog() == DialogResult.OK)
