@@ -16,23 +16,23 @@ namespace VelbeNia
             des.IV = key;
             byte[] b = Encoding.UTF8.GetBytes(str);
             //ICryptoTransform暗号変換子の作成
-            ICryptoTransform encrypto = des.CreateEncryptor();
+            ICryptoTransform encryptor = des.CreateEncryptor();
 
-            byte[] encbytes = encrypto.TransformFinalBlock(b, 0, b.Length);
+            byte[] encbytes = encryptor.TransformFinalBlock(b, 0, b.Length);
             //リソースを解放
-            encrypto.Dispose();
+            encryptor.Dispose();
             return Convert.ToBase64String(encbytes);
         }
 
-        public static byte[] DecryptText(byte[] bcrypt, byte[] Key)
+        public static byte[] DecryptText(byte[] encrypted, byte[] Key)
         {
             DESCryptoServiceProvider des = new DESCryptoServiceProvider();
             des.Key = Key;
             des.IV = Key;
             ICryptoTransform decrypt = des.CreateDecryptor();
-            byte[] bstr = decrypt.TransformFinalBlock(bcrypt, 0, bcrypt.Length);
+            byte[] decrypted = decrypt.TransformFinalBlock(encrypted, 0, encrypted.Length);
             decrypt.Dispose();
-            return bstr;
+            return decrypted;
         }
 
         /// <summary>
