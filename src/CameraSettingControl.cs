@@ -240,6 +240,7 @@ namespace VelbeNia
                         {
                             DeleteDataGridViewRow(dgv, e);
                         }
+                        dlg.Dispose();
                     }
 
                 }
@@ -567,6 +568,7 @@ namespace VelbeNia
                 {
                     rc = false;
                 }
+                dlg.Dispose();
             }
 
             return rc;

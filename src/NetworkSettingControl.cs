@@ -221,6 +221,7 @@ namespace VelbeNia
 				} else {
 					blnRet = false;
 				}
+				confirm1.Dispose();
 			}
 			return blnRet;
 		}

@@ -191,6 +191,7 @@ namespace VelbeNia
 				{
 					bRes = false;
 				}
+				form.Dispose();
 			}
 			return (bRes);
 		}

@@ -126,6 +126,7 @@ namespace VelbeNia
                 {
                     ret = false;
                 }
+                f_Confirmation.Dispose();
             }
 
             return ret;
