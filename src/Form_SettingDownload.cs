@@ -9,6 +9,7 @@ using System.Xml.Serialization;
 using System.Net;
 using System.IO;
 using System.Text;
+using System.Text.RegularExpressions;
 using Codeplex.Data;
 
 
@@ -167,7 +168,7 @@ namespace VelbeNia
                         downloadFilePath = Path.Combine(downloadPath, downloadFileName);
 
 
-                        if (Directory.Exists(tmpDirPath))
+                        if (Directory.Exists(downloadPath))
                         {
                             if (File.Exists(downloadFilePath))
                             {
@@ -278,7 +279,10 @@ namespace VelbeNia
                         {
                             setWellatiaSetting = false;
                             id = "AS001ERR009";
-                            messageID = "AS006E004";
+                            if (messageID.Equals(""))
+                            {
+                                messageID = "AS006E004";
+                            }
                         }
                         finally
                         {
@@ -299,17 +303,25 @@ namespace VelbeNia
                     {
                         setWellatiaSetting = false;
                         id = "AS001ERR007";
-                        text = strData.ToUpper().Replace("<BR>", System.Environment.NewLine);
+                        text = Regex.Replace(strData, "<BR>", System.Environment.NewLine, RegexOptions.IgnoreCase);
                     }
                 }
                 catch
                 {
                     setWellatiaSetting = false;
                     id = "AS001ERR008";
+                    if (messageID.Equals(""))
+                    {
+                        messageID = "AS006E004";
+                    }
                 }
                 finally
                 {
                     Cursor.Current = current;
+                    if (resStream != null)
+                    {
+                        resStream.Close();
+                    }
                 }
             }
 

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Net;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.IO;
 using System.IO.Compression;
 
@@ -240,6 +241,8 @@ namespace VelbeNia
                             responseStream = webResponse.GetResponseStream();
                             streamReader = new StreamReader(responseStream, encoding);
                             responseMessage = streamReader.ReadToEnd();
+                            streamReader.Close();
+                            webResponse.Close();
 
                             // 返事をダイナミックに変換
                             dynamic parseResponseMessage = DynamicJson.Parse(responseMessage);
@@ -264,7 +267,7 @@ namespace VelbeNia
                                 webRequest.PreAuthenticate = true;
                                 webRequest.Credentials = networkCredential;
                                 webRequest.Method = "POST";
-                                webRequest.ContentType = "mapplication/x-www-form-urlencoded;";
+                                webRequest.ContentType = "application/x-www-form-urlencoded;";
                                 webRequest.ContentLength = rebootData.Length;
 
                                 try
@@ -312,7 +315,7 @@ namespace VelbeNia
                                         {
                                             retCode = false;
                                             dMsgTtl = "AS001ERR007";
-                                            msgText = rebootMessage.ToUpper().Replace("<BR>", Environment.NewLine);
+                                            msgText = Regex.Replace(rebootMessage, "<BR>", Environment.NewLine, RegexOptions.IgnoreCase);
                                         }
 
                                     }
@@ -320,6 +323,7 @@ namespace VelbeNia
                                     {
                                         retCode = false;
                                         dMsgTtl = "AS001ERR008";
+                                        if (messageId.Equals("")) messageId = "AS007E010";
                                     }
                                     finally
                                     {
@@ -343,13 +347,14 @@ namespace VelbeNia
                             {
                                 retCode = false;
                                 dMsgTtl = "AS001ERR007";
-                                msgText = uploadMessage.ToUpper().Replace("<BR>", Environment.NewLine);
+                                msgText = Regex.Replace(uploadMessage, "<BR>", Environment.NewLine, RegexOptions.IgnoreCase);
                             }
                         }
                         catch
                         {
                             retCode = false;
                             dMsgTtl = "AS001ERR008";
+                            if (messageId.Equals("")) messageId = "AS007E010";
                         }
                         
                     }
@@ -362,7 +367,7 @@ namespace VelbeNia
                     {
                         // ファイルを閉じる
                         if (fileStream != null) fileStream.Close();
-                        if (responseStream != null) requestStream.Close();
+                        if (requestStream != null) requestStream.Close();
                         if (responseStream != null) responseStream.Close();
                     }
 

@@ -1,4 +1,6 @@
+using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Windows.Forms;
 using NUnit.Framework;
 
@@ -49,6 +51,8 @@ namespace VelbeNia.Tests
         {
             OpenMain();
             string saved = NewPath("downloaded.zip");
+            // アップロードの一時フォルダが残っていても、ダウンロード用のフォルダを作って保存する
+            Directory.CreateDirectory(Path.Combine(AppData, "temp"));
             using (new Dialogs(Dialogs.Ok, Dialogs.File(saved)))
             {
                 Get<Button>(openDownload(DeviceStandIn.User, DeviceStandIn.Password), "btnSettingDownload").PerformClick();
@@ -73,6 +77,21 @@ namespace VelbeNia.Tests
                 Get<TextBox>(download, "txtWebUserName").Text = "";
                 Get<Button>(download, "btnSettingDownload").PerformClick();
                 StringAssert.EndsWith(Message("AS006E002"), dialogs.Shown[3]);
+            }
+
+            // zip 取得の HTTP ステータス、本体のメッセージ（<br> は改行、文字はそのまま）、JSON でない応答
+            using (ScriptedDevice scripted = new ScriptedDevice("200|{\"status\":0,\"message\":\"\",\"data\":{\"RedirectUrl\":\"/gone.zip\"}}", "404|",
+                "200|{\"status\":1,\"message\":\"Settings are locked<br>Try later\"}", "200|Not JSON"))
+            using (Dialogs dialogs = new Dialogs(Dialogs.Ok, Dialogs.Ok, Dialogs.Ok))
+            {
+                Form_SettingDownload download = openDownload(DeviceStandIn.User, DeviceStandIn.Password);
+                Get<TextBox>(download, "txtWellatiaHttpPort").Text = scripted.Port.ToString();
+                Get<Button>(download, "btnSettingDownload").PerformClick();
+                StringAssert.EndsWith(string.Format(Message("AS006E003"), 404), dialogs.Shown[1]);
+                Get<Button>(download, "btnSettingDownload").PerformClick();
+                StringAssert.EndsWith("Settings are locked" + Environment.NewLine + "Try later", dialogs.Shown[3]);
+                Get<Button>(download, "btnSettingDownload").PerformClick();
+                StringAssert.EndsWith(Message("AS006E004"), dialogs.Shown[5]);
             }
         }
 
@@ -114,6 +133,16 @@ namespace VelbeNia.Tests
                 StringAssert.EndsWith(string.Format(Message("AS007E008"), 401), dialogs.Shown[3]);
             }
             StringAssert.Contains("ipaddress 192.168.0.10", device.CurrentConfig("NetworkConfig.conf"));
+
+            // JSON でない応答は通信エラーとして示す
+            using (ScriptedDevice scripted = new ScriptedDevice("200|Not JSON"))
+            using (Dialogs dialogs = new Dialogs(Dialogs.Ok))
+            {
+                Form_SettingUpload upload = openUpload(DeviceStandIn.Password, MakeZip("wellatia16", null));
+                Get<TextBox>(upload, "txtWellatiaHttpPort").Text = scripted.Port.ToString();
+                Get<Button>(upload, "btnSettingUpload").PerformClick();
+                StringAssert.EndsWith(Message("AS007E010"), dialogs.Shown[1]);
+            }
         }
     }
 }

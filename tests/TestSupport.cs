@@ -254,12 +254,18 @@ namespace VelbeNia.Tests
         public readonly int Port;
         private readonly Process process;
 
-        public DeviceStandIn()
+        public static int FreePort()
         {
             TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
             probe.Start();
-            Port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
             probe.Stop();
+            return port;
+        }
+
+        public DeviceStandIn()
+        {
+            Port = FreePort();
             string exe = Path.Combine(AppTestBase.Root, "stubs", "WellatiaDevice", "bin", "WellatiaDevice.exe");
             ProcessStartInfo info = new ProcessStartInfo("mono", string.Format("\"{0}\" {1} {2} {3}", exe, Port, User, Password));
             info.UseShellExecute = false;
@@ -284,6 +290,46 @@ namespace VelbeNia.Tests
         {
             process.Kill();
             process.Dispose();
+        }
+    }
+
+    /// <summary>
+    /// 本体スタブが返さない応答（HTTP エラー、JSON でない本文、大小文字の混じったメッセージ）を、受けた順に返す本体
+    /// </summary>
+    public class ScriptedDevice : IDisposable
+    {
+        public readonly int Port = DeviceStandIn.FreePort();
+        private readonly HttpListener listener = new HttpListener();
+
+        // answers は「HTTP ステータス|本文」
+        public ScriptedDevice(params string[] answers)
+        {
+            listener.Prefixes.Add(string.Format("http://127.0.0.1:{0}/", Port));
+            listener.Start();
+            new System.Threading.Thread(() =>
+            {
+                try
+                {
+                    foreach (string answer in answers)
+                    {
+                        HttpListenerContext context = listener.GetContext();
+                        context.Request.InputStream.CopyTo(Stream.Null);
+                        context.Response.StatusCode = int.Parse(answer.Split('|')[0]);
+                        byte[] body = System.Text.Encoding.UTF8.GetBytes(answer.Substring(answer.IndexOf('|') + 1));
+                        context.Response.OutputStream.Write(body, 0, body.Length);
+                        context.Response.Close();
+                    }
+                }
+                catch (HttpListenerException)
+                {
+                    // 応答を使い切る前に閉じられた
+                }
+            }) { IsBackground = true }.Start();
+        }
+
+        public void Dispose()
+        {
+            listener.Close();
         }
     }
 }
