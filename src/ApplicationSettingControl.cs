@@ -203,7 +203,7 @@ namespace VelbeNia
             
             foreach (string fs in fss)
             {
-                Regex regex = new Regex(@".*\.zip$");
+                Regex regex = new Regex(@".*\.zip$", RegexOptions.IgnoreCase);
                 string filename = Path.GetFileName(fs);
                 if(regex.IsMatch(filename))
                 {
@@ -238,7 +238,7 @@ namespace VelbeNia
             {
                 this.importOpenDirectory = Path.GetDirectoryName(ofd.FileName);
                 string fs = ofd.FileName;
-                Regex regex = new Regex(@".*\.zip$");
+                Regex regex = new Regex(@".*\.zip$", RegexOptions.IgnoreCase);
                 string filename = Path.GetFileName(fs);
                 if (regex.IsMatch(filename))
                 {
@@ -277,15 +277,28 @@ namespace VelbeNia
                     Directory.Delete(workingDirectory, true);
                 }
                 Directory.CreateDirectory(workingDirectory);
-                File.Copy(importFile, workingFile);
-                System.IO.Compression.ZipFile.ExtractToDirectory(workingFile, importWorkDir);
+                try
+                {
+                    File.Copy(importFile, workingFile);
+                    System.IO.Compression.ZipFile.ExtractToDirectory(workingFile, importWorkDir);
+                }
+                catch
+                {
+                    //  エラー：zip として読めない
+                    Directory.Delete(workingDirectory, true);
+                    Form_Error fe = new Form_Error("ファイル選択エラー", "選択されたファイルを読み込めません");
+                    fe.ShowDialog();
+                    fe.Dispose();
+                    fc.Dispose();
+                    return;
+                }
 
 
                 string target = "";
                 foreach (string model in Properties.Settings.Default.WellatiaModelList)
                 {
                     string candidate = importWorkDir + model;
-                    if (Directory.Exists(candidate))
+                    if (Directory.Exists(candidate + @"\config"))
                     { 
                         target = candidate;
                         break;
@@ -318,9 +331,11 @@ namespace VelbeNia
                 else
                 { 
                     //  エラー：アイレン用の設定ファイルがインポートファイルに無い
+                    Directory.Delete(workingDirectory, true);
                     Form_Error fe = new Form_Error("ファイル選択エラー", "選択されたファイルにaileunの設定ファイルがありません");
                     fe.ShowDialog();
                     fe.Dispose();
+                    fc.Dispose();
                     return;
                 }
             }

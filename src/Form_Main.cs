@@ -225,7 +225,7 @@ namespace VelbeNia
             string model = string.Empty;
             foreach (string candidate in Properties.Settings.Default.WellatiaModelList)
             {
-                if (Directory.Exists(Path.Combine(importDirectory, candidate)))
+                if (Directory.Exists(Path.Combine(Path.Combine(importDirectory, candidate), "config")))
                 {
                     model = candidate;
                     break;

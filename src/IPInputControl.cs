@@ -63,7 +63,7 @@ namespace VelbeNia {
         }
         private void KeyPress_NumericOnlyInput(object sender, KeyPressEventArgs e) {
             TextBox tb = (TextBox)sender;
-            if (e.KeyChar == '.' || tb.Text.Length == 2) {
+            if (e.KeyChar == '.' || tb.Text.Length - tb.SelectionLength == 2) {
                 if (e.KeyChar != 8) {
                     SelectNextControl(ActiveControl, true, true, false, false);  // SelectNextを使ってフォーカスを下のオブジェクトに移動.
                 }

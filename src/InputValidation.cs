@@ -87,7 +87,7 @@ namespace VelbeNia
             }
             if (retBool == true)
             {
-                int tmpFirstAddress = int.Parse(ipFormatString.Split('.')[0]);
+                int tmpFirstAddress = IPAddress.Parse(ipFormatString).GetAddressBytes()[0];
                 if (tmpFirstAddress < 224 || tmpFirstAddress > 239)
                 {
                     messageId = "AS003E006";

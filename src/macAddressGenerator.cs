@@ -43,7 +43,7 @@ namespace VelbeNia
 
                 for (int i = 1; i < temporaryMacAddress.Length; i++)
                 {
-                    temporaryMacAddress[i] = rand.Next(0, 255);
+                    temporaryMacAddress[i] = rand.Next(0, 256);
                 }
                 macAddress = string.Format("{0, 00:X2}:{1, 00:X2}:{2, 00:X2}:{3, 00:X2}:{4, 00:X2}:{5, 00:X2}",
                                        temporaryMacAddress[0],

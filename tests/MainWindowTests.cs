@@ -61,6 +61,10 @@ namespace VelbeNia.Tests
                 Main.importSettingFile(MakeZip("unknown", null));
                 Application.DoEvents();
                 StringAssert.EndsWith(Message("AS001E002"), dialogs.Shown[0]);
+                // 機種フォルダに config が無くても、今の設定を消さずに同じエラー
+                Main.importSettingFile(MakeZip("wellatia16/other", null));
+                Application.DoEvents();
+                StringAssert.EndsWith(Message("AS001E002"), dialogs.Shown[1]);
             }
             Assert.AreEqual("wellatia16", Main.TargetModel);
             Assert.AreEqual(11, Directory.GetFiles(ConfigDir).Length);

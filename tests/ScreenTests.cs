@@ -1,4 +1,5 @@
 using System.Collections;
+using System.IO;
 using System.Windows.Forms;
 using NUnit.Framework;
 
@@ -31,6 +32,15 @@ namespace VelbeNia.Tests
             Assert.IsTrue(inputValidation.validateManagementPassword("01234", ref messageId));
             Assert.IsFalse(inputValidation.validateManagementPassword("a12345", ref messageId));
             Assert.AreEqual("AS002E011", messageId);
+        }
+
+        [Test]
+        public void MulticastAddressIsJudgedByItsParsedFirstOctet()
+        {
+            string messageId = "";
+            Assert.IsTrue(inputValidation.validateMulticastIpFormat("239.0.0.1", ref messageId));
+            Assert.IsFalse(inputValidation.validateMulticastIpFormat("224", ref messageId));
+            Assert.IsFalse(inputValidation.validateMulticastIpFormat("ff02::1", ref messageId));
         }
 
         [Test]
@@ -144,7 +154,15 @@ namespace VelbeNia.Tests
         {
             openLoaded("btnApplicationSetting");
             Get<RadioButton>(Shown, "rdBtnAppSettings").Checked = true;
-            Get<IPInputControl>(Shown, "ipInputControl").SetIPAddressFromString("127.0.0.1");
+            // 2桁の入った欄を選び直して打ち直すと、入力はその欄に留まる
+            IPInputControl ipControl = Get<IPInputControl>(Shown, "ipInputControl");
+            TextBox firstOctet = Get<TextBox>(ipControl, "IPTxtBox0");
+            firstOctet.Text = "12";
+            firstOctet.Focus();
+            firstOctet.SelectAll();
+            Invoke(ipControl, "IPTxtBox0_KeyPress", firstOctet, new KeyPressEventArgs('1'));
+            Assert.AreSame(firstOctet, ipControl.ActiveControl);
+            ipControl.SetIPAddressFromString("127.0.0.1");
             Get<TextBox>(Shown, "txtPort").Text = "22";
             using (Dialogs dialogs = new Dialogs())
             {
@@ -197,8 +215,25 @@ namespace VelbeNia.Tests
         public void ApplicationScreenImportLoadsTheZipAndItsModel()
         {
             OpenMain();
-            string zip = MakeZip("wellatia12", null);
-            Get<TextBox>(Shown, "txtConfigImportFile").Text = zip;
+            // 読めないファイル、config の無い機種フォルダは取り込まずにエラーを示し、作業フォルダを残さない
+            string broken = NewPath("broken.zip");
+            File.WriteAllText(broken, "not a zip");
+            foreach (string unusable in new[] { broken, MakeZip("wellatia12/other", null) })
+            {
+                Get<TextBox>(Shown, "txtConfigImportFile").Text = unusable;
+                using (Dialogs dialogs = new Dialogs(Dialogs.Ok))
+                {
+                    Get<Button>(Shown, "btnConfigImport").PerformClick();
+                    StringAssert.StartsWith("ファイル選択エラー|", dialogs.Shown[1]);
+                }
+                Assert.IsFalse(Directory.Exists(Path.Combine(AppData, "_working")));
+            }
+            Assert.AreEqual("wellatia16", Main.TargetModel);
+
+            // 拡張子が大文字の zip もドロップで選べる
+            string zip = NewPath("WELLATIA12.ZIP");
+            File.Move(MakeZip("wellatia12", null), zip);
+            Invoke(Shown, "panel2_DragDrop", Shown, new DragEventArgs(new DataObject(DataFormats.FileDrop, new[] { zip }), 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy));
             using (new Dialogs(Dialogs.Ok))
             {
                 Get<Button>(Shown, "btnConfigImport").PerformClick();
